@@ -1161,7 +1161,6 @@ namespace Magie_Yuzzle
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.AutoSize = true;
             this.ClientSize = new Size(656, 452);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.panelBackgroundUtama);
@@ -1680,6 +1679,7 @@ namespace Magie_Yuzzle
                 {
                     FormPlay playState = new FormPlay();
                     playState.ShowDialog();
+                    ButtonGraphics.MaxButton = nbTemp;
                 }
                 // These stay off until a solution is running. They are set after
                 // EnabledCurrentComponent has turned them on.

@@ -23,7 +23,7 @@ namespace Magie_Yuzzle
         /// <summary>
         /// Fills the panel body, white at the top left to light blue at the bottom right.
         /// </summary>
-        public static Brush inbrush = new LinearGradientBrush(new Rectangle(0, 0, 500, 500),
+        public static Brush inbrush = new LinearGradientBrush(new Rectangle(0, 0, 600, 600),
                                                               Color.White,
                                                               Color.FromArgb(214, 223, 247),
                                                               LinearGradientMode.ForwardDiagonal);
