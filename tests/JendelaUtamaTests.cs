@@ -1,0 +1,136 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Magie_Yuzzle.Tests
+{
+    /// <summary>
+    /// The main window as the user drives it through its menus, with the dialogs it opens answered.
+    /// </summary>
+    public class JendelaUtamaTests : IDisposable
+    {
+        readonly FormMagieYuzzle utama;
+
+        public JendelaUtamaTests()
+        {
+            ButtonGraphics.MaxButton = 3;
+            FormTekatekiBaru.CleanAll();
+            utama = new FormMagieYuzzle();
+            utama.Show();
+        }
+
+        public void Dispose()
+        {
+            utama.Dispose();
+            ButtonGraphics.MaxButton = 3;
+            FormTekatekiBaru.CleanAll();
+        }
+
+        void TekatekiBaru(Action<FormTekatekiBaru> isi)
+        {
+            using (new PenjawabModal(f =>
+            {
+                if (f is FormTekatekiBaru)
+                {
+                    isi((FormTekatekiBaru) f);
+                }
+                else
+                {
+                    f.Close();
+                }
+            }))
+            {
+                Bantu.Menu(utama, "tekatekiBaruToolStripMenuItem");
+            }
+        }
+
+        int JumlahBalokSolusi()
+        {
+            return Bantu.Cari<Panel>(utama, "panelButtonSolution").Controls.OfType<Button>().Count();
+        }
+
+        [Fact]
+        public void MulaiDiHalamanMuka()
+        {
+            Assert.True(Bantu.Cari<Panel>(utama, "panelHalamanPembuka").Visible);
+            Assert.True(Bantu.Cari<StateCredits>(utama, "stateCredits1").Visible);
+            Assert.Contains("BFS", Bantu.Cari<RichTextBox>(utama, "richTextBox1").Text);
+            Assert.False(Bantu.Cari<ToolStrip>(utama, "toolStripMenuShortcut").Enabled);
+        }
+
+        [Fact]
+        public void TekatekiBaruDiterimaLaluDibatalkan()
+        {
+            int lebar = utama.Width;
+            TekatekiBaru(d =>
+            {
+                Bantu.Cari<ComboBox>(d, "comboUkuran").SelectedIndex = 2;
+                Bantu.Cari<TextBox>(d, "depthBox").Text = "8";
+                Bantu.Cari<CheckBox>(d, "checkAcakAwal").Checked = true;
+                Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK"));
+            });
+            Assert.Equal(4, ButtonGraphics.MaxButton);
+            Assert.True(FormTekatekiBaru.IsSolusiClicked());
+            Assert.True(FormTekatekiBaru.IsDFSClicked());
+            Assert.True(FormTekatekiBaru.IsRandomAwal());
+            Assert.False(FormTekatekiBaru.IsRandomTujuan());
+            Assert.Equal(8, FormTekatekiBaru.GetDepth());
+            Assert.False(Bantu.Cari<Panel>(utama, "panelHalamanPembuka").Visible);
+            Assert.Equal(lebar + 60, utama.Width);
+            Assert.Equal(16, JumlahBalokSolusi());
+            Assert.Equal("4x4", Bantu.Cari<ComboBox>(utama, "comboPilihUkuranSamping").Text);
+            Assert.Equal("8", Bantu.Cari<TextBox>(utama, "depthBoxSamping").Text);
+
+            TekatekiBaru(d =>
+            {
+                Bantu.Cari<ComboBox>(d, "comboUkuran").SelectedIndex = 1;
+                Bantu.Cari<RadioButton>(d, "radioBFS").Checked = true;
+                Bantu.Klik(Bantu.Cari<Button>(d, "tombolBatal"));
+            });
+            Assert.Equal(4, ButtonGraphics.MaxButton);
+            Assert.True(FormTekatekiBaru.IsDFSClicked());
+            Assert.Equal(8, FormTekatekiBaru.GetDepth());
+            Assert.Equal(lebar + 60, utama.Width);
+            Assert.Equal(16, JumlahBalokSolusi());
+        }
+
+        [Fact]
+        public void SesudahMainSendiriAturMemakaiUkuranPapanUtama()
+        {
+            TekatekiBaru(d => Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK")));
+            TekatekiBaru(d =>
+            {
+                Bantu.Cari<ComboBox>(d, "comboUkuran").SelectedIndex = 2;
+                Bantu.Cari<RadioButton>(d, "radioMain").Checked = true;
+                Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK"));
+            });
+            Assert.Equal(3, ButtonGraphics.MaxButton);
+            Bantu.Klik(Bantu.Cari<Button>(utama, "btnMenuSmpgAtur"));
+            Assert.Equal(9, JumlahBalokSolusi());
+        }
+
+        [Fact]
+        public void PerihalMenunjukkanVersiDanDitutupOK()
+        {
+            string versi = null;
+            using (new PenjawabModal(f =>
+            {
+                versi = Bantu.Cari<Label>(f, "labelVersi").Text;
+                Bantu.Klik(Bantu.Cari<Button>(f, "tombolOK"));
+            }))
+            {
+                Bantu.Menu(utama, "perihalToolStripMenuItem");
+            }
+            Assert.Equal("Versi " + typeof(PerihalKakas).Assembly.GetName().Version, versi);
+        }
+
+        [Fact]
+        public void BerkasBantuanAdaDiSampingProgram()
+        {
+            string chm = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Magie_Yuzzle.chm");
+            Assert.Equal("ITSF", new string(File.ReadAllText(chm).Take(4).ToArray()));
+        }
+    }
+}
