@@ -11,7 +11,6 @@ namespace Magie_Yuzzle
     public partial class FormPlay : Form
     {
         internal ButtonGraphics buttonPlay;
-        internal ButtonGraphics buttonGoal;
         internal MatrixInteger MPlay;
         internal MatrixInteger MGoal;
 
@@ -30,7 +29,7 @@ namespace Magie_Yuzzle
             {
                 MGoal.Random();
             }
-            buttonGoal = new ButtonGraphics(this, MGoal, lebar + 60, 40, 50);
+            new ButtonGraphics(this, MGoal, lebar + 60, 40, 50);
             labelTujuan.Location = new Point(lebar + 60, 15);
             ClientSize = new Size(2 * lebar + 80, lebar + 60);
             buttonPlay.TimerButtonGraphicsStop += buttonPlay_TimerButtonGraphicsStop;

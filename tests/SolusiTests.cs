@@ -28,7 +28,7 @@ namespace Magie_Yuzzle.Tests
             panel.Dispose();
         }
 
-        Process Dfs(int aras)
+        void Dfs(int aras)
         {
             FormTekatekiBaru.SetDepth(aras);
             Process proses = new Process(papan, awal, tujuan);
@@ -37,7 +37,6 @@ namespace Magie_Yuzzle.Tests
                 proses.TProcess_Tick(null, EventArgs.Empty);
             }
             Bantu.Animasikan(papan);
-            return proses;
         }
 
         [Fact]
