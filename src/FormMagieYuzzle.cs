@@ -1752,6 +1752,9 @@ namespace Magie_Yuzzle
                 StopWatch.Interval = 2000 - tbSpeed.Value*20;
                 tempTime = 0;
                 StopWatch.Enabled = true;
+                // The search moves the solution board from MInit, so a board left at the goal by an
+                // earlier run is put back to the start board first.
+                tombolSegarkan_Click(sender, e);
                 if ( FormTekatekiBaru.IsDFSClicked() )
                 {
                     new Process(buttonSolution, MInit, MSolution);

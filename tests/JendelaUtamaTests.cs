@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -109,6 +110,37 @@ namespace Magie_Yuzzle.Tests
             Assert.Equal(3, ButtonGraphics.MaxButton);
             Bantu.Klik(Bantu.Cari<Button>(utama, "btnMenuSmpgAtur"));
             Assert.Equal(9, JumlahBalokSolusi());
+        }
+
+        ButtonGraphics PapanJendela(string nama)
+        {
+            return (ButtonGraphics) typeof(FormMagieYuzzle).GetField(nama, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(utama);
+        }
+
+        [Fact]
+        public void SolusiDimulaiLagiSesudahKetemuBerakhirLagiDiTujuan()
+        {
+            TekatekiBaru(d =>
+            {
+                Bantu.Cari<RadioButton>(d, "radioBFS").Checked = true;
+                Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK"));
+            });
+            // Tile 8 of the start board dragged onto the blank: 1 2 3 / 4 5 6 / 7 0 8.
+            ButtonGraphics awal = PapanJendela("buttonInit");
+            typeof(FormMagieYuzzle).GetField("ButtonTemp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(utama, awal.btnArray[2, 1]);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(awal.btnArray[2, 2],
+                new object[] { new DragEventArgs(new DataObject(DataFormats.Text, "8"), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move) });
+            ButtonGraphics solusi = PapanJendela("buttonSolution");
+            using (PenjawabModal penjawab = new PenjawabModal(f => { }))
+            {
+                for (int i = 0; i < 2; i++)
+                {
+                    Bantu.Menu(utama, "mulaiSolusiToolStripMenuItem");
+                    Bantu.Animasikan(solusi);
+                    Assert.Equal("1 2 3 4 5 6 7 8 0", Bantu.Teks(solusi));
+                }
+                Assert.Equal(new[] { "Puzzle selesai !!!", "Puzzle selesai !!!" }, penjawab.Pesan);
+            }
         }
 
         [Fact]
