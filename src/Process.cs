@@ -28,8 +28,8 @@ namespace Magie_Yuzzle
         MatrixBFS silsilah;
 
         /// <summary>
-        /// Set true by the BFS constructor before searching starts, so IsKetemu reports true for
-        /// every BFS run.
+        /// Set true once the search reaches the goal, so IsKetemu tells a found goal from a search
+        /// that ended without it.
         /// </summary>
         static bool ketemu;
         int aras;
@@ -107,8 +107,8 @@ namespace Magie_Yuzzle
             silsilah.Copy(MBFS);
             this.Goal.Copy(Goal);
             // Set before ShowDialog, which blocks here until the waiting dialog closes while TBFS
-            // ticks keep running on the same message loop.
-            ketemu = true;
+            // ticks keep running on the same message loop; true only when the start is the goal.
+            ketemu = (MBFS.GetInfo() == Goal);
             // When the start already equals the goal, no timer or dialog starts and no moves are
             // animated.
             if (MBFS.GetInfo() != Goal)
@@ -187,9 +187,11 @@ namespace Magie_Yuzzle
                 }
                 // Counts expanded nodes rather than tree levels in BFS.
                 aras++;
-                // The expanded node is removed only when no goal was found, and only then does the
-                // loop continue with the next queued node.
-                if (TBFS.Enabled == true) QueForBFS.Del(MBFS);
+                // A stop here means a goal child was found. Otherwise the loop continues with the
+                // next queued node, and an empty queue ends the search without the goal.
+                if (TBFS.Enabled == false) ketemu = true;
+                else if (QueForBFS.IsEmpty()) TBFS.Enabled = false;
+                else QueForBFS.Del(MBFS);
             }
             else
             {
@@ -197,10 +199,11 @@ namespace Magie_Yuzzle
             }
             if (!TBFS.Enabled)
             {
-                // Closes the waiting dialog and animates the solution whether the timer stopped on
-                // a goal or through StopTimerBFS.
+                // Closes the waiting dialog and animates the solution found. Without one, the
+                // board's timer is started on no moves, so the board still raises its stop event.
                 FWaiting.Finish();
-                MoveSilsilah();
+                if (ketemu) MoveSilsilah();
+                else buttonDraw.Pause();
             }
         }
 

@@ -3,8 +3,8 @@ using System;
 namespace Magie_Yuzzle
 {
     /// <summary>
-    /// FIFO of board states held in an array. Slot 0 is never used while the queue has items,
-    /// because head = tail = 0 means empty and the first item goes into slot 1.
+    /// FIFO of board states held in an array. The first item goes into slot 1, and Shrink moves
+    /// the live items down to slot 0, so emptiness is read from the item count.
     /// </summary>
     class QueueBFS
     {
@@ -21,7 +21,7 @@ namespace Magie_Yuzzle
         }
         public bool IsEmpty()
         {
-            return ((head == 0) && (tail == 0));
+            return (nbElmt == 0);
         }
         public bool IsFull()
         {
@@ -117,7 +117,7 @@ namespace Magie_Yuzzle
                 i++;
             }
 
-            return (info[i].GetInfo() == M);
+            return (!IsEmpty() && info[i].GetInfo() == M);
         }
         public MatrixBFS GetTail()
         {

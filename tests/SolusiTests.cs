@@ -66,6 +66,27 @@ namespace Magie_Yuzzle.Tests
         }
 
         [Fact]
+        public void AntrianBfsKosongTidakMemuatApapunDanTetapUrutSesudahMenyusut()
+        {
+            QueueBFS antrian = new QueueBFS();
+            Assert.False(antrian.Search(awal));
+            for (int k = 1; k <= 100; k++)
+            {
+                antrian.Add(new MatrixBFS(Bantu.Papan(k), null));
+            }
+            MatrixBFS keluar = new MatrixBFS();
+            // The 99th removal moves the last item down to slot 0.
+            for (int k = 1; k < 100; k++)
+            {
+                antrian.Del(keluar);
+            }
+            Assert.False(antrian.IsEmpty());
+            antrian.Add(new MatrixBFS(Bantu.Papan(101), null));
+            antrian.Del(keluar);
+            Assert.Equal(100, keluar.GetInfo().GetInfo(0, 0));
+        }
+
+        [Fact]
         public void SimpulBfsMembandingkanPapanDanMenyimpanSalinanInduk()
         {
             MatrixBFS akar = new MatrixBFS(awal, null);
