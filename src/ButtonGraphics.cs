@@ -86,7 +86,7 @@ namespace Magie_Yuzzle
                 {
                     for (int j = 0; j < MaxButton; j++)
                     {
-                        btnArray[i, j].Image = null;
+                        btnArray[i, j].BackgroundImage = null;
                         btnArray[i, j].FlatStyle = FlatStyle.Flat;
                         btnArray[i, j].BackColor = System.Drawing.Color.Black;
                     }

@@ -25,8 +25,7 @@ namespace Magie_Yuzzle
         }
         public static bool isNumber(char cc)
         {
-            // The range runs up to ':', one character past '9'.
-            return (cc >= '0' && cc <= ':');
+            return (cc >= '0' && cc <= '9');
         }
         /// <summary>
         /// Length is the last index, not the count. {1,2,3} with Length 2 gives 1*100 + 2*10 + 3 =

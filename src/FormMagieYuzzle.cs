@@ -622,7 +622,6 @@ namespace Magie_Yuzzle
             this.panelPilihGambar.Name = "panelPilihGambar";
             this.panelPilihGambar.Size = new Size(150, 406);
             this.panelPilihGambar.TabIndex = 0;
-            this.panelPilihGambar.Click += tombolBangun_Click;
             // 
             // button4
             // 
@@ -1404,6 +1403,9 @@ namespace Magie_Yuzzle
             {
                 CollapseActiveSideMenu(panelContainerProperties, 5);
             }
+            IsPanelGambarActive = false;
+            IsPanelPropertiesActive = false;
+            IsCollapsed = true;
         }
 
         private void SetAllowDragAndDrop(ButtonGraphics buttonGraph)
@@ -1479,6 +1481,11 @@ namespace Magie_Yuzzle
         private void ButtonGraph_DragDrop(object sender, DragEventArgs e)
         {
             Button s = (Button) sender;
+            // A tile swaps only with a tile of its own board.
+            if (ButtonTemp.Parent != s.Parent)
+            {
+                return;
+            }
             string value = e.Data.GetData(DataFormats.Text).ToString();
             // This swaps the labels of the dragged tile and the tile it was dropped on. ButtonTemp
             // was stored in MouseDown for this purpose.
@@ -1606,6 +1613,9 @@ namespace Magie_Yuzzle
             {
                 CollapseActiveSideMenu(panelContainerProperties, 5);
             }
+            IsPanelGambarActive = false;
+            IsPanelPropertiesActive = false;
+            IsCollapsed = true;
         }
 
         private void awalToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1679,7 +1689,10 @@ namespace Magie_Yuzzle
                 {
                     FormPlay playState = new FormPlay();
                     playState.ShowDialog();
+                    // Play mode leaves the open puzzle's size, search and depth as they were.
                     ButtonGraphics.MaxButton = nbTemp;
+                    FormTekatekiBaru.SetDepth(Depth_Temp);
+                    FormTekatekiBaru.SetDFS(DFS_Temp);
                 }
                 // These stay off until a solution is running. They are set after
                 // EnabledCurrentComponent has turned them on.
@@ -1738,6 +1751,8 @@ namespace Magie_Yuzzle
                 CollapseActiveSideMenu(panelContainerPilihGambar, 30);
                 CollapseActiveSideMenu(panelContainerProperties, 30);
                 DisabledCurrentComponent();
+                selaToolStripMenuItem.Enabled = true;
+                hentikanSolusiToolStripMenuItem.Enabled = true;
                 tombolBangun.Enabled = false;
                 tombolSegarkan.Enabled = false;
                 tombolPauseTimer.Enabled = true;
@@ -1791,6 +1806,7 @@ namespace Magie_Yuzzle
             EnabledCurrentComponent();
             tombolBangun.Enabled = true;
             tombolSegarkan.Enabled = true;
+            tombolRefresh.Enabled = true;
             tombolStopTimer.Enabled = false;
             tombolPauseTimer.Enabled = false;
             selaToolStripMenuItem.Enabled = false;
@@ -1923,10 +1939,12 @@ namespace Magie_Yuzzle
             buttonInit.UpdateButton(MInit);
             buttonGoal.UpdateButton(MSolution);
             buttonSolution.UpdateSolution(MInit);
-            // The same text sets both the animation speed and the slider. It must lie within 1 to
-            // 99, the slider's range.
-            buttonSolution.SetTimeSpeed(Converter.StringToInt(txtKecepatanMnuSmpg.Text));
-            tbSpeed.Value = Converter.StringToInt(txtKecepatanMnuSmpg.Text);
+            // The same text sets both the animation speed and the slider, kept within 1 to 99, the
+            // slider's range.
+            int kecepatan = Math.Max(tbSpeed.Minimum, Math.Min(tbSpeed.Maximum, Converter.StringToInt(txtKecepatanMnuSmpg.Text)));
+            txtKecepatanMnuSmpg.Text = kecepatan.ToString();
+            buttonSolution.SetTimeSpeed(kecepatan);
+            tbSpeed.Value = kecepatan;
         }
 
         private void perihalToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1939,12 +1957,12 @@ namespace Magie_Yuzzle
         {
             nb = ButtonGraphics.MaxButton;
             OpenFileDialog bukaSoal = new OpenFileDialog();
-            // The dialog opens in the path of the executable's name, resolved against the current
+            // The dialog opens in the folder of the executable's name, resolved against the current
             // directory.
             System.IO.FileInfo fi = new System.IO.FileInfo("Magie Yuzzle.exe");
             bukaSoal.RestoreDirectory = true;
             bukaSoal.Filter = "Teka-teki Magie Yuzzle(*.mgy)|*.mgy|Arsip teks (*.txt)|*.txt";
-            bukaSoal.InitialDirectory = fi.FullName;
+            bukaSoal.InitialDirectory = fi.DirectoryName;
             DialogResult dr = bukaSoal.ShowDialog();
             if (dr == DialogResult.OK)
             {

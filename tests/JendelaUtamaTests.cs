@@ -100,14 +100,21 @@ namespace Magie_Yuzzle.Tests
         [Fact]
         public void SesudahMainSendiriAturMemakaiUkuranPapanUtama()
         {
-            TekatekiBaru(d => Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK")));
+            TekatekiBaru(d =>
+            {
+                Bantu.Cari<TextBox>(d, "depthBox").Text = "8";
+                Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK"));
+            });
             TekatekiBaru(d =>
             {
                 Bantu.Cari<ComboBox>(d, "comboUkuran").SelectedIndex = 2;
                 Bantu.Cari<RadioButton>(d, "radioMain").Checked = true;
+                Bantu.Cari<RadioButton>(d, "radioBFS").Checked = true;
                 Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK"));
             });
             Assert.Equal(3, ButtonGraphics.MaxButton);
+            Assert.True(FormTekatekiBaru.IsDFSClicked());
+            Assert.Equal(8, FormTekatekiBaru.GetDepth());
             Bantu.Klik(Bantu.Cari<Button>(utama, "btnMenuSmpgAtur"));
             Assert.Equal(9, JumlahBalokSolusi());
         }
@@ -115,6 +122,64 @@ namespace Magie_Yuzzle.Tests
         ButtonGraphics PapanJendela(string nama)
         {
             return (ButtonGraphics) typeof(FormMagieYuzzle).GetField(nama, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(utama);
+        }
+
+        /// <summary>
+        /// Drags the tile dari and drops it on the tile ke, as MouseDown and DragDrop see it.
+        /// </summary>
+        void Seret(Button dari, Button ke)
+        {
+            typeof(FormMagieYuzzle).GetField("ButtonTemp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(utama, dari);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ke,
+                new object[] { new DragEventArgs(new DataObject(DataFormats.Text, dari.Text), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move) });
+        }
+
+        [Fact]
+        public void BalokHanyaBertukarDiPapannyaSendiri()
+        {
+            TekatekiBaru(d => Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK")));
+            ButtonGraphics awal = PapanJendela("buttonInit");
+            ButtonGraphics tujuan = PapanJendela("buttonGoal");
+            Seret(awal.btnArray[0, 0], tujuan.btnArray[0, 1]);
+            Assert.Equal("1 2 3 4 5 6 7 8 0", Bantu.Teks(awal));
+            Assert.Equal("1 2 3 4 5 6 7 8 0", Bantu.Teks(tujuan));
+        }
+
+        [Fact]
+        public void KlikPanelGambarDanKecepatanDiLuarRentangTidakMengganggu()
+        {
+            TekatekiBaru(d => Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK")));
+            using (PenjawabModal penjawab = new PenjawabModal(f => { }))
+            {
+                Bantu.Klik(Bantu.Cari<Panel>(utama, "panelPilihGambar"));
+                Assert.Empty(penjawab.Pesan);
+            }
+            Assert.True(Bantu.Cari<Button>(utama, "tombolBangun").Enabled);
+            Bantu.Cari<TextBox>(utama, "txtKecepatanMnuSmpg").Text = "0";
+            Bantu.Klik(Bantu.Cari<Button>(utama, "btnMenuSmpgAtur"));
+            Assert.Equal(1, Bantu.Cari<TrackBar>(utama, "tbSpeed").Value);
+            Assert.Equal("1", Bantu.Cari<TextBox>(utama, "txtKecepatanMnuSmpg").Text);
+        }
+
+        [Fact]
+        public void BfsTanpaJalanKeTujuanBerakhirTidakSelesai()
+        {
+            TekatekiBaru(d =>
+            {
+                Bantu.Cari<ComboBox>(d, "comboUkuran").SelectedIndex = 0;
+                Bantu.Cari<RadioButton>(d, "radioBFS").Checked = true;
+                Bantu.Klik(Bantu.Cari<Button>(d, "tombolOK"));
+            });
+            // Tiles 1 and 2 swapped: 2 1 / 3 0 can't reach 1 2 / 3 0.
+            ButtonGraphics awal = PapanJendela("buttonInit");
+            Seret(awal.btnArray[0, 0], awal.btnArray[0, 1]);
+            using (PenjawabModal penjawab = new PenjawabModal(f => { }))
+            {
+                Bantu.Menu(utama, "mulaiSolusiToolStripMenuItem");
+                Bantu.Animasikan(PapanJendela("buttonSolution"));
+                Assert.False(Process.IsKetemu());
+                Assert.Equal("Puzzle tidak selesai ...", penjawab.Pesan.Distinct().Single());
+            }
         }
 
         [Fact]
@@ -127,9 +192,7 @@ namespace Magie_Yuzzle.Tests
             });
             // Tile 8 of the start board dragged onto the blank: 1 2 3 / 4 5 6 / 7 0 8.
             ButtonGraphics awal = PapanJendela("buttonInit");
-            typeof(FormMagieYuzzle).GetField("ButtonTemp", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(utama, awal.btnArray[2, 1]);
-            typeof(Control).GetMethod("OnDragDrop", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(awal.btnArray[2, 2],
-                new object[] { new DragEventArgs(new DataObject(DataFormats.Text, "8"), 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move) });
+            Seret(awal.btnArray[2, 1], awal.btnArray[2, 2]);
             ButtonGraphics solusi = PapanJendela("buttonSolution");
             using (PenjawabModal penjawab = new PenjawabModal(f => { }))
             {
