@@ -12,7 +12,6 @@ namespace Magie_Yuzzle
     class Process
     {
         FormWaiting FWaiting;
-        private bool EndSearch;
         static Timer TProcess;
         static Timer TBFS;
 
@@ -42,7 +41,7 @@ namespace Magie_Yuzzle
         /// <summary>
         /// Initialisasi untuk DFS
         /// </summary>
-        public void InitializeComponent()
+        public void InitializeDFS()
         {
             ketemu = false;
             S = new StackDFS();
@@ -57,7 +56,7 @@ namespace Magie_Yuzzle
         /// Initialisasi untuk BFS
         /// </summary>
         /// <param name="matrixToTrace">matriks yang sedang ditelusuri</param>
-        public void InitializeComponent2(MatrixBFS matrixToTrace)
+        public void InitializeBFS(MatrixBFS matrixToTrace)
         {
             QueForBFS = new QueueBFS();
             Container = new QueueBFS();
@@ -81,7 +80,7 @@ namespace Magie_Yuzzle
         public Process(ButtonGraphics buttonDraw, MatrixInteger matrixToTrace, MatrixInteger Goal)
         {
             this.buttonDraw = buttonDraw;
-            InitializeComponent();
+            InitializeDFS();
             this.Goal.Copy(Goal);
             M.Copy(matrixToTrace);
             Process.depth = FormTekatekiBaru.GetDepth();
@@ -101,7 +100,7 @@ namespace Magie_Yuzzle
         public Process(ButtonGraphics buttonDraw, MatrixBFS matrixToTrace, MatrixInteger Goal)
         {
             this.buttonDraw = buttonDraw;
-            InitializeComponent2(matrixToTrace);
+            InitializeBFS(matrixToTrace);
             aras = 0;
             Container.Add(MBFS);
             silsilah.Copy(MBFS);
@@ -214,17 +213,17 @@ namespace Magie_Yuzzle
         void MoveSilsilah()
         {
             Stack<MatrixInteger> stk = new Stack<MatrixInteger>();
-            MatrixBFS Quavelia = new MatrixBFS();
+            MatrixBFS simpul = new MatrixBFS();
             // Relies on the goal child being the tail of QueForBFS, since generation stops right
             // after it is added.
-            Quavelia.Copy(QueForBFS.GetTail());
-            stk.Push(Quavelia.GetInfo());
+            simpul.Copy(QueForBFS.GetTail());
+            stk.Push(simpul.GetInfo());
             // Stops once the parent is the root; the root state itself is never pushed, because
             // silsilah already holds it.
-            while (Quavelia.GetParent() != silsilah)
+            while (simpul.GetParent() != silsilah)
             {
-                Quavelia.Copy(Quavelia.GetParent());
-                stk.Push(Quavelia.GetInfo());
+                simpul.Copy(simpul.GetParent());
+                stk.Push(simpul.GetInfo());
             }
             MatrixInteger temp = new MatrixInteger();
             temp.Copy(stk.Pop());
