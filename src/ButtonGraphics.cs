@@ -310,20 +310,20 @@ namespace Magie_Yuzzle
         /// </summary>
         public void UpdateInfo(MatrixInteger MInput)
         {
-            Char[] counterRemainder;
+            Char[] digit;
             for (int i = 0; i < MaxButton; i++)
             {
                 for (int j = 0; j < MaxButton; j++)
                 {
                     //ngeset MInput sesuai dengan acak-acakan di tombol sekarang
-                    counterRemainder = btnArray[i, j].Text.ToCharArray();
-                    if (counterRemainder.Length > 1)
+                    digit = btnArray[i, j].Text.ToCharArray();
+                    if (digit.Length > 1)
                     {
-                        MInput.SetInfo(i, j, (((int)counterRemainder[0] - 48) * 10) + ((int)counterRemainder[1] - 48));
+                        MInput.SetInfo(i, j, (((int)digit[0] - 48) * 10) + ((int)digit[1] - 48));
                     }
                     else
                     {
-                        MInput.SetInfo(i, j, (int)counterRemainder[0] - 48);
+                        MInput.SetInfo(i, j, (int)digit[0] - 48);
                     }
 
                 }
@@ -353,7 +353,7 @@ namespace Magie_Yuzzle
             {
                 for (int j = 0; j < MaxButton; j++)
                 {
-                    this.SetButtonProperties(btnArray[i, j], i, j, MInit.GetInfo(i, j), new System.Drawing.Size(50, 50));
+                    this.SetButtonProperties(btnArray[i, j], i, j, MInit.GetInfo(i, j), new System.Drawing.Size(defaultSize, defaultSize));
                 }
             }
             btnArray[this.GetXBlank(), this.GetYBlank()].Visible = false; //0 nya di nonaktifin
@@ -444,10 +444,10 @@ namespace Magie_Yuzzle
                     }
                     if (tempY1 < Border && IsSet)
                     {
-                        int X = tempY1 + MoveVal;
+                        int posisiBaru = tempY1 + MoveVal;
                         // Clamp: with tempY1 = 95, Border = 100 and MoveVal 10, the step becomes 5
                         // and the tile lands exactly on Border.
-                        if (X > Border)
+                        if (posisiBaru > Border)
                         {
                             int kurang = Border - tempY1;
                             tempY1 += kurang;
@@ -466,8 +466,7 @@ namespace Magie_Yuzzle
                     {//SWAP method klo udah bergerak ke bawah semua..
                         // The buttons are already in their new places on screen, so only the array
                         // slots and the blank index need to catch up.
-                        Button P = new Button();
-                        P = btnArray[this.XBlank, this.YBlank];
+                        Button P = btnArray[this.XBlank, this.YBlank];
                         btnArray[this.XBlank, this.YBlank] = btnArray[this.XBlank - 1, this.YBlank];
                         btnArray[this.XBlank - 1, this.YBlank] = P;
                         this.XBlank--;
@@ -500,8 +499,8 @@ namespace Magie_Yuzzle
 
                     if (tempX1 < Border && IsSet)
                     {
-                        int X = tempX1 + MoveVal;
-                        if (X > Border)
+                        int posisiBaru = tempX1 + MoveVal;
+                        if (posisiBaru > Border)
                         {
                             int kurang = Border - tempX1;
                             tempX1 += kurang;
@@ -517,8 +516,7 @@ namespace Magie_Yuzzle
                     }
                     else
                     {
-                        Button P = new Button();
-                        P = btnArray[this.XBlank, this.YBlank];
+                        Button P = btnArray[this.XBlank, this.YBlank];
                         btnArray[this.XBlank, this.YBlank] = btnArray[this.XBlank, this.YBlank - 1];
                         btnArray[this.XBlank, this.YBlank - 1] = P;
                         this.YBlank--;
@@ -554,8 +552,8 @@ namespace Magie_Yuzzle
                     }
                     if (tempY1 < Border && IsSet)
                     {
-                        int X = tempY1 + MoveVal;
-                        if (X > Border)
+                        int posisiBaru = tempY1 + MoveVal;
+                        if (posisiBaru > Border)
                         {
                             int kurang = Border - tempY1;
                             tempY1 += kurang;
@@ -572,8 +570,7 @@ namespace Magie_Yuzzle
                     }
                     else
                     {//SWAP method klo udah bergerak ke bawah semua..
-                        Button P = new Button();
-                        P = btnArray[this.XBlank, this.YBlank];
+                        Button P = btnArray[this.XBlank, this.YBlank];
                         btnArray[this.XBlank, this.YBlank] = btnArray[this.XBlank + 1, this.YBlank];
                         btnArray[this.XBlank + 1, this.YBlank] = P;
                         this.XBlank++;
@@ -605,8 +602,8 @@ namespace Magie_Yuzzle
 
                     if (tempX1 < Border && IsSet)
                     {
-                        int X = tempX1 + MoveVal;
-                        if (X > Border)
+                        int posisiBaru = tempX1 + MoveVal;
+                        if (posisiBaru > Border)
                         {
                             int kurang = Border - tempX1;
                             tempX1 += kurang;
@@ -623,8 +620,7 @@ namespace Magie_Yuzzle
                     }
                     else
                     {
-                        Button P = new Button();
-                        P = btnArray[this.XBlank, this.YBlank];
+                        Button P = btnArray[this.XBlank, this.YBlank];
                         btnArray[this.XBlank, this.YBlank] = btnArray[this.XBlank, this.YBlank + 1];
                         btnArray[this.XBlank, this.YBlank + 1] = P;
                         this.YBlank++;
