@@ -27,7 +27,7 @@ namespace Magie_Yuzzle
         private ButtonGraphics buttonInit;
         private ButtonGraphics buttonGoal;
         private ButtonGraphics buttonSolution;
-        private MatrixInteger MSolution;
+        private MatrixInteger MGoal;
         private MatrixInteger MInit;
         private Button ButtonTemp;
         private IOFiles fInOut;
@@ -66,7 +66,7 @@ namespace Magie_Yuzzle
         private Panel panelBackgroundUtama;
         private StateBuka_Baru stateBuka_BaruPanel;
         public ImageList gambarBalokList;
-        private Button tombolSegarkan;
+        private Button tombolUlang;
         private Button tombolBangun;
         private StateCredits stateCredits1;
         private Panel panelheaderBG;
@@ -113,7 +113,7 @@ namespace Magie_Yuzzle
         private Label label1;
         private TextBox txtKecepatanMnuSmpg;
         private Button btnMenuSmpgAtur;
-        private Button tombolRefresh;
+        private Button tombolSegarkan;
         private ErrorProvider errorSamping;
         private Panel panelStopWatch;
         private Label labelNilaiStopWatch;
@@ -186,9 +186,9 @@ namespace Magie_Yuzzle
             this.panelButtonStateAkhir = new Panel();
             this.panelButtonSolution = new Panel();
             this.panelButtonControl = new Panel();
-            this.tombolSegarkan = new Button();
+            this.tombolUlang = new Button();
             this.tbSpeed = new TrackBar();
-            this.tombolRefresh = new Button();
+            this.tombolSegarkan = new Button();
             this.errorSamping = new ErrorProvider(this.components);
             this.panelStopWatch = new Panel();
             this.label2 = new Label();
@@ -788,10 +788,10 @@ namespace Magie_Yuzzle
             // 
             // panelButtonControl
             // 
-            this.panelButtonControl.Controls.Add(this.tombolRefresh);
+            this.panelButtonControl.Controls.Add(this.tombolSegarkan);
             this.panelButtonControl.Controls.Add(this.tombolPauseTimer);
             this.panelButtonControl.Controls.Add(this.tombolStopTimer);
-            this.panelButtonControl.Controls.Add(this.tombolSegarkan);
+            this.panelButtonControl.Controls.Add(this.tombolUlang);
             this.panelButtonControl.Controls.Add(this.tombolBangun);
             this.panelButtonControl.Controls.Add(this.tbSpeed);
             this.panelButtonControl.Location = new Point(227, 347);
@@ -800,16 +800,16 @@ namespace Magie_Yuzzle
             this.panelButtonControl.TabIndex = 9;
             this.panelButtonControl.Paint += panelButtonControl_Paint;
             // 
-            // tombolSegarkan
+            // tombolUlang
             // 
-            this.tombolSegarkan.Font = new Font("Verdana", 6.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.tombolSegarkan.Location = new Point(80, 12);
-            this.tombolSegarkan.Name = "tombolSegarkan";
-            this.tombolSegarkan.Size = new Size(65, 23);
-            this.tombolSegarkan.TabIndex = 3;
-            this.tombolSegarkan.Text = "Set Ulang";
-            this.tombolSegarkan.UseVisualStyleBackColor = true;
-            this.tombolSegarkan.Click += tombolUlang_Click;
+            this.tombolUlang.Font = new Font("Verdana", 6.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.tombolUlang.Location = new Point(80, 12);
+            this.tombolUlang.Name = "tombolUlang";
+            this.tombolUlang.Size = new Size(65, 23);
+            this.tombolUlang.TabIndex = 3;
+            this.tombolUlang.Text = "Set Ulang";
+            this.tombolUlang.UseVisualStyleBackColor = true;
+            this.tombolUlang.Click += tombolUlang_Click;
             // 
             // tbSpeed
             // 
@@ -826,16 +826,16 @@ namespace Magie_Yuzzle
             this.tbSpeed.Value = 50;
             this.tbSpeed.Scroll += tbSpeed_Scroll;
             // 
-            // tombolRefresh
+            // tombolSegarkan
             // 
-            this.tombolRefresh.Font = new Font("Verdana", 6.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.tombolRefresh.Location = new Point(9, 11);
-            this.tombolRefresh.Name = "tombolRefresh";
-            this.tombolRefresh.Size = new Size(65, 23);
-            this.tombolRefresh.TabIndex = 8;
-            this.tombolRefresh.Text = "Segarkan";
-            this.tombolRefresh.UseVisualStyleBackColor = true;
-            this.tombolRefresh.Click += tombolSegarkan_Click;
+            this.tombolSegarkan.Font = new Font("Verdana", 6.75F, FontStyle.Regular, GraphicsUnit.Point, 0);
+            this.tombolSegarkan.Location = new Point(9, 11);
+            this.tombolSegarkan.Name = "tombolSegarkan";
+            this.tombolSegarkan.Size = new Size(65, 23);
+            this.tombolSegarkan.TabIndex = 8;
+            this.tombolSegarkan.Text = "Segarkan";
+            this.tombolSegarkan.UseVisualStyleBackColor = true;
+            this.tombolSegarkan.Click += tombolSegarkan_Click;
             // 
             // errorSamping
             // 
@@ -1443,12 +1443,12 @@ namespace Magie_Yuzzle
             buttonInit = new ButtonGraphics(panelButtonStateAwal, MInit, panelButtonStateAwal.Width/2 - ButtonGraphics.MaxButton*15, 50, 30);
             panelBackgroundUtama.SendToBack();
             SetAllowDragAndDrop(buttonInit);
-            MSolution = new MatrixInteger();
+            MGoal = new MatrixInteger();
             if (FormTekatekiBaru.IsRandomTujuan())
             {
-                MSolution.Random();
+                MGoal.Random();
             }
-            buttonGoal = new ButtonGraphics(panelButtonStateAkhir, MSolution, panelButtonStateAkhir.Width/2 - ButtonGraphics.MaxButton*15, 50, 30);
+            buttonGoal = new ButtonGraphics(panelButtonStateAkhir, MGoal, panelButtonStateAkhir.Width/2 - ButtonGraphics.MaxButton*15, 50, 30);
             panelBackgroundUtama.SendToBack();
             SetAllowDragAndDrop(buttonGoal);
             tbSpeed.Value = 50;
@@ -1495,7 +1495,7 @@ namespace Magie_Yuzzle
             // edited start board.
             buttonInit.UpdateInfo(MInit);
             buttonSolution.UpdateSolution(MInit);
-            buttonGoal.UpdateInfo(MSolution);
+            buttonGoal.UpdateInfo(MGoal);
         }
 
         private void tombolSegarkan_Click(object sender, EventArgs e)
@@ -1628,9 +1628,9 @@ namespace Magie_Yuzzle
 
         private void tujuanToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MSolution.Random();
-            buttonGoal.UpdateButton(MSolution);
-            buttonGoal.UpdateInfo(MSolution);
+            MGoal.Random();
+            buttonGoal.UpdateButton(MGoal);
+            buttonGoal.UpdateInfo(MGoal);
         }
 
         private void tekatekiBaruToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1726,9 +1726,9 @@ namespace Magie_Yuzzle
         private void aturUlangTekatekiToolStripMenuItem_Click(object sender, EventArgs e)
         {
             MInit.Reset();
-            MSolution.Reset();
+            MGoal.Reset();
             buttonInit.UpdateButton(MInit);
-            buttonGoal.UpdateButton(MSolution);
+            buttonGoal.UpdateButton(MGoal);
             buttonSolution.UpdateSolution(MInit);
         }
 
@@ -1746,7 +1746,7 @@ namespace Magie_Yuzzle
         {
             // The search starts only when this comparison says start and goal differ. Otherwise
             // the puzzle is reported as finished.
-            if (MInit != MSolution )
+            if (MInit != MGoal )
             {
                 CollapseActiveSideMenu(panelContainerPilihGambar, 30);
                 CollapseActiveSideMenu(panelContainerProperties, 30);
@@ -1754,10 +1754,10 @@ namespace Magie_Yuzzle
                 selaToolStripMenuItem.Enabled = true;
                 hentikanSolusiToolStripMenuItem.Enabled = true;
                 tombolBangun.Enabled = false;
-                tombolSegarkan.Enabled = false;
+                tombolUlang.Enabled = false;
                 tombolPauseTimer.Enabled = true;
                 tombolStopTimer.Enabled = true;
-                tombolRefresh.Enabled = false;
+                tombolSegarkan.Enabled = false;
                 // A new timer is created on each start, so tempTime begins again from 0.
                 StopWatch = new Timer();
                 StopWatch.Tick += StopWatch_Tick;
@@ -1772,14 +1772,14 @@ namespace Magie_Yuzzle
                 tombolSegarkan_Click(sender, e);
                 if ( FormTekatekiBaru.IsDFSClicked() )
                 {
-                    new Process(buttonSolution, MInit, MSolution);
+                    new Process(buttonSolution, MInit, MGoal);
                 }
                 else
                 {
                     // Breadth-first search starts from a node that wraps the start board with no
                     // parent.
                     MatrixBFS eInit = new MatrixBFS(MInit, null);
-                    new Process(buttonSolution, eInit, MSolution);
+                    new Process(buttonSolution, eInit, MGoal);
                 }
             }
             else
@@ -1805,8 +1805,8 @@ namespace Magie_Yuzzle
             tombolSegarkan_Click(sender, e);
             EnabledCurrentComponent();
             tombolBangun.Enabled = true;
+            tombolUlang.Enabled = true;
             tombolSegarkan.Enabled = true;
-            tombolRefresh.Enabled = true;
             tombolStopTimer.Enabled = false;
             tombolPauseTimer.Enabled = false;
             selaToolStripMenuItem.Enabled = false;
@@ -1937,7 +1937,7 @@ namespace Magie_Yuzzle
             }
             FormTekatekiBaru.SetDFS(radioDFSMenuSmpg.Checked);
             buttonInit.UpdateButton(MInit);
-            buttonGoal.UpdateButton(MSolution);
+            buttonGoal.UpdateButton(MGoal);
             buttonSolution.UpdateSolution(MInit);
             // The same text sets both the animation speed and the slider, kept within 1 to 99, the
             // slider's range.
@@ -1972,7 +1972,7 @@ namespace Magie_Yuzzle
                 FormTekatekiBaru.SetDFS(true);
                 // OpenFile replaces both matrices through ref. The comparisons below use MaxButton
                 // as it stands after loading.
-                fInOut.OpenFile(bukaSoal.FileName, ref MInit, ref MSolution);
+                fInOut.OpenFile(bukaSoal.FileName, ref MInit, ref MGoal);
                 if (IsAllocated)
                 {
                     // Old tiles are removed with the old size before the layout changes.
@@ -1995,7 +1995,7 @@ namespace Magie_Yuzzle
                     }
                 }
                 buttonInit = new ButtonGraphics(panelButtonStateAwal, MInit, panelButtonStateAwal.Width / 2 - ButtonGraphics.MaxButton * 15, 50, 30);
-                buttonGoal = new ButtonGraphics(panelButtonStateAkhir, MSolution, panelButtonStateAkhir.Width / 2 - ButtonGraphics.MaxButton * 15, 50, 30);
+                buttonGoal = new ButtonGraphics(panelButtonStateAkhir, MGoal, panelButtonStateAkhir.Width / 2 - ButtonGraphics.MaxButton * 15, 50, 30);
                 buttonSolution = new ButtonGraphics(panelButtonSolution, MInit,
                                                     panelButtonSolution.Width / 2 - ButtonGraphics.MaxButton * 25,
                                                     (panelButtonSolution.Height - menuStrip1.Height) / 2 - ButtonGraphics.MaxButton * 25, 50);
@@ -2014,13 +2014,13 @@ namespace Magie_Yuzzle
 
         private void simpanTekatekiToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            SaveFileDialog bukaSoal = new SaveFileDialog();
-            bukaSoal.RestoreDirectory = true;
-            bukaSoal.Filter = "Teka-teki Magie Yuzzle(*.mgy)|*.mgy|Arsip teks (*.txt)|*.txt";
-            DialogResult dr = bukaSoal.ShowDialog();
+            SaveFileDialog simpanSoal = new SaveFileDialog();
+            simpanSoal.RestoreDirectory = true;
+            simpanSoal.Filter = "Teka-teki Magie Yuzzle(*.mgy)|*.mgy|Arsip teks (*.txt)|*.txt";
+            DialogResult dr = simpanSoal.ShowDialog();
             if (dr == DialogResult.OK)
             {
-                fInOut.SaveFile(bukaSoal.FileName, MInit, MSolution);
+                fInOut.SaveFile(simpanSoal.FileName, MInit, MGoal);
             }
         }
 
@@ -2376,9 +2376,9 @@ namespace Magie_Yuzzle
             if (e.TMBack.Enabled == false)
             {
                 EnabledCurrentComponent();
-                tombolSegarkan.Enabled = true;
+                tombolUlang.Enabled = true;
                 tombolBangun.Enabled = true;
-                tombolRefresh.Enabled = true;
+                tombolSegarkan.Enabled = true;
                 tombolPauseTimer.Enabled = false;
                 tombolStopTimer.Enabled = false;
                 selaToolStripMenuItem.Enabled = false;

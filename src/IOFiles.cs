@@ -13,7 +13,7 @@ namespace Magie_Yuzzle
         /// Sets ButtonGraphics.MaxButton to the size in the file before the two boards are made,
         /// since a new MatrixInteger takes its size from MaxButton.
         /// </summary>
-        public void OpenFile(string path, ref MatrixInteger MInit, ref MatrixInteger MSolution)
+        public void OpenFile(string path, ref MatrixInteger MInit, ref MatrixInteger MGoal)
         {
             List<int> angka = new List<int>();
             foreach (string baris in File.ReadAllLines(path))
@@ -35,25 +35,25 @@ namespace Magie_Yuzzle
 
             ButtonGraphics.MaxButton = angka[0];
             MInit = new MatrixInteger();
-            MSolution = new MatrixInteger();
+            MGoal = new MatrixInteger();
             int n = ButtonGraphics.MaxButton;
             for (int i = 0; i < n; i++)
             {
                 for (int j = 0; j < n; j++)
                 {
                     MInit.SetInfo(i, j, angka[1 + i * n + j]);
-                    MSolution.SetInfo(i, j, angka[1 + n * n + i * n + j]);
+                    MGoal.SetInfo(i, j, angka[1 + n * n + i * n + j]);
                 }
             }
         }
 
-        public void SaveFile(string path, MatrixInteger MInit, MatrixInteger MSolution)
+        public void SaveFile(string path, MatrixInteger MInit, MatrixInteger MGoal)
         {
             using (StreamWriter sw = new StreamWriter(path))
             {
                 sw.WriteLine(ButtonGraphics.MaxButton);
                 WriteMatrix(sw, MInit);
-                WriteMatrix(sw, MSolution);
+                WriteMatrix(sw, MGoal);
             }
         }
 
