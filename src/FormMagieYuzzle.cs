@@ -1332,7 +1332,7 @@ namespace Magie_Yuzzle
                 // shrink stays quick. With a decrement of 10 from 150, that gives repaints at 120,
                 // 80 and 40.
                 expandedPanel.Refresh();
-                if ( expandedPanel.Width % (2 * 20) == 0 )
+                if ( expandedPanel.Width % 40 == 0 )
                 {
                     panelButtonStateAwal.Refresh();
                     panelButtonStateAkhir.Refresh();
@@ -2122,34 +2122,34 @@ namespace Magie_Yuzzle
                 new Pen(Color.FromArgb(172, 168, 153), 2), PathTemp2);
             GraphicsPath PathTemp3 = new GraphicsPath();
             PathTemp3.AddLine(menuStrip1.Location.X, menuStrip1.Location.Y + tombolMenuProperties.Margin.Top - 1.5f,
-                              (tombolMenuProperties.Width - 10 - 2) - 0,
+                              (tombolMenuProperties.Width - 10 - 2),
                               menuStrip1.Location.Y + tombolMenuProperties.Margin.Top - 1.5f);
-            PathTemp3.AddArc((tombolMenuProperties.Width - 10 - 2) - 0,
+            PathTemp3.AddArc((tombolMenuProperties.Width - 10 - 2),
                              menuStrip1.Location.Y + tombolMenuProperties.Margin.Top - 1.5f, 5, 5, 270, 90);
-            PathTemp3.AddLine((tombolMenuProperties.Width - 10 - 2) - 0 + 5,
+            PathTemp3.AddLine((tombolMenuProperties.Width - 10 - 2) + 5,
                               menuStrip1.Location.Y + tombolMenuProperties.Margin.Top - 1.5f + 5,
-                              (tombolMenuProperties.Width - 10 - 2) - 0 + 5, tombolMenuProperties.Height + 5);
-            PathTemp3.AddArc((tombolMenuProperties.Width - 10 - 2) - 0, tombolMenuProperties.Height + 5, 5, 5, 0, 90);
-            PathTemp3.AddLine((tombolMenuProperties.Width - 10 - 2) - 0, tombolMenuProperties.Height + 10,
+                              (tombolMenuProperties.Width - 10 - 2) + 5, tombolMenuProperties.Height + 5);
+            PathTemp3.AddArc((tombolMenuProperties.Width - 10 - 2), tombolMenuProperties.Height + 5, 5, 5, 0, 90);
+            PathTemp3.AddLine((tombolMenuProperties.Width - 10 - 2), tombolMenuProperties.Height + 10,
                               menuStrip1.Location.X, tombolMenuProperties.Height + 10);
             e.Graphics.DrawPath(
                 new Pen(Color.FromArgb(172, 168, 153), 1), PathTemp3);
             GraphicsPath PathTemp4 = new GraphicsPath();
             PathTemp4.AddLine(toolStripMenuShortcut.Location.X,
                               tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4,
-                              (tombolMenuProperties.Width - 10 - 2) - 0,
+                              (tombolMenuProperties.Width - 10 - 2),
                               tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4);
-            PathTemp4.AddArc((tombolMenuProperties.Width - 10 - 2) - 0,
+            PathTemp4.AddArc((tombolMenuProperties.Width - 10 - 2),
                              tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4, 5, 5, 270, 90);
-            PathTemp4.AddLine((tombolMenuProperties.Width - 10 - 2) - 0 + 5,
+            PathTemp4.AddLine((tombolMenuProperties.Width - 10 - 2) + 5,
                               tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4 + 5,
-                              (tombolMenuProperties.Width - 10 - 2) - 0 + 5,
+                              (tombolMenuProperties.Width - 10 - 2) + 5,
                               tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4 + 5 +
                               tombolMenuPilihGambar.Height);
-            PathTemp4.AddArc((tombolMenuProperties.Width - 10 - 2) - 0,
+            PathTemp4.AddArc((tombolMenuProperties.Width - 10 - 2),
                              tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4 + 5 +
                              tombolMenuPilihGambar.Height, 5, 5, 0, 90);
-            PathTemp4.AddLine((tombolMenuProperties.Width - 10 - 2) - 0,
+            PathTemp4.AddLine((tombolMenuProperties.Width - 10 - 2),
                               tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4 + 5 +
                               tombolMenuPilihGambar.Height + 5, toolStripMenuShortcut.Location.X,
                               tombolMenuProperties.Height + 10 + tombolMenuPilihGambar.Margin.Top + 4 + 5 +
