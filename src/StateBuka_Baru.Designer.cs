@@ -28,7 +28,7 @@ namespace Magie_Yuzzle
         /// </summary>
         private void InitializeComponent()
         {
-            this.linkLabelBukaArsip = new System.Windows.Forms.Label();
+            this.bukaLabelArsip = new System.Windows.Forms.Label();
             this.baruLabelArsip = new System.Windows.Forms.Label();
             this.pictureBox1 = new System.Windows.Forms.PictureBox();
             this.labelLogo = new System.Windows.Forms.Label();
@@ -37,15 +37,15 @@ namespace Magie_Yuzzle
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
             // 
-            // linkLabelBukaArsip
+            // bukaLabelArsip
             // 
-            this.linkLabelBukaArsip.AutoSize = true;
-            this.linkLabelBukaArsip.BackColor = System.Drawing.Color.Transparent;
-            this.linkLabelBukaArsip.Location = new System.Drawing.Point(13, 64);
-            this.linkLabelBukaArsip.Name = "linkLabelBukaArsip";
-            this.linkLabelBukaArsip.Size = new System.Drawing.Size(41, 13);
-            this.linkLabelBukaArsip.TabIndex = 1;
-            this.linkLabelBukaArsip.Text = "Buka  :";
+            this.bukaLabelArsip.AutoSize = true;
+            this.bukaLabelArsip.BackColor = System.Drawing.Color.Transparent;
+            this.bukaLabelArsip.Location = new System.Drawing.Point(13, 64);
+            this.bukaLabelArsip.Name = "bukaLabelArsip";
+            this.bukaLabelArsip.Size = new System.Drawing.Size(41, 13);
+            this.bukaLabelArsip.TabIndex = 1;
+            this.bukaLabelArsip.Text = "Buka  :";
             // 
             // baruLabelArsip
             // 
@@ -116,7 +116,7 @@ namespace Magie_Yuzzle
             this.Controls.Add(this.pictureBox1);
             this.Controls.Add(this.linkValueBaruArsip);
             this.Controls.Add(this.baruLabelArsip);
-            this.Controls.Add(this.linkLabelBukaArsip);
+            this.Controls.Add(this.bukaLabelArsip);
             this.Controls.Add(this.linkValueBukaArsip);
             this.DoubleBuffered = true;
             this.Name = "StateBuka_Baru";
@@ -132,7 +132,7 @@ namespace Magie_Yuzzle
 
         public System.Windows.Forms.LinkLabel linkValueBaruArsip;
         public System.Windows.Forms.LinkLabel linkValueBukaArsip;
-        private System.Windows.Forms.Label linkLabelBukaArsip;
+        private System.Windows.Forms.Label bukaLabelArsip;
         private System.Windows.Forms.Label baruLabelArsip;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.Label labelLogo;

@@ -40,8 +40,6 @@ namespace Magie_Yuzzle
         /// </summary>
         private void StateBuka_Baru_Paint(object sender, PaintEventArgs e)
         {
-            Rectangle captionRect = new Rectangle(0, 0, Width, 20);
- 
             GraphicsPath captionPath = new GraphicsPath();
             captionPath.AddLine(10, 0, Width - 10 - 1, 0);    
             captionPath.AddArc(Width - 20 - 1, 0, 20, 20, 270, 90);

@@ -31,8 +31,6 @@ namespace Magie_Yuzzle
         /// </summary>
         private void StateInfo_Paint(object sender, PaintEventArgs e)
         {
-            Rectangle captionRect = new Rectangle(0, 0, Width, 20);
-
             GraphicsPath captionPath = new GraphicsPath();
             // Arc boxes are 20 by 20, a 10-pixel radius. captionCurveRadius must stay 10 for the
             // lines and arcs to meet.
