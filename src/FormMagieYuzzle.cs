@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using Magie_Yuzzle.Properties;
-using File = System.IO.File;
 
 #endregion
 
